@@ -3,6 +3,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 public partial class UIFunctions : MonoBehaviour {
+	public GameObject loadingPanel, firstPannel, feedbackPanel;
 	// Use this for initialization
 	void Start () {
     loadingPanel.SetActive(true);

@@ -4,6 +4,7 @@ using UnityEngine.UI;
 public partial class rotate : MonoBehaviour {
 
   public int factor = 4;
+  public Transform ImageToRotate;
   // Use this for initialization
   void Start () {
   }
