@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public partial class UIFunctions : MonoBehaviour {
+public class UIFunctions : MonoBehaviour {
 	public GameObject loadingPanel, firstPannel, feedbackPanel;
 	// Use this for initialization
 	void Start () {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class rotate : MonoBehaviour {
+public class rotate : MonoBehaviour {
 
   public int factor = 4;
   public Transform ImageToRotate;
